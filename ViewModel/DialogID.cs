@@ -1,0 +1,9 @@
+namespace Ralvirix.ShowYou.ViewModel {
+     /// <summary>
+     /// ダイアログID
+     /// </summary>
+     public enum DialogID {
+          SolvedProblemsDialog,
+          VersionInformationDialog
+     }
+}
