@@ -8,11 +8,11 @@ namespace Ralvirix.ShowYou.ViewModel {
           /// <summary>
           /// システムメニューのログ保存項目の表示名
           /// </summary>
-          public static string MenuLogCaption => string.Empty;
+          public static string MenuLogCaption => "Save log";
 
-          public bool IsRightToLeft => false;
+          public bool IsRightToLeft => CommandLineArguments.IsRightToLeft;
 
-          public string LanguageName => string.Empty;
+          public string LanguageName => CommandLineArguments.LanguageName;
 
           /// <summary>
           /// 開始画面を表示する
