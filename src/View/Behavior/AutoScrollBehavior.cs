@@ -69,14 +69,15 @@ namespace Ralvirix.ShowYou.View.Behavior
     /// <returns>オブジェクトが該当しない場合はNone</returns>
     private static Option<ScrollViewer> GetScrollViewer(DependencyObject obj)
     {
-      // The result stays None for any other element type and for a ListBox without items.
+      // The result stays None for any other element type and for a ListBox without items or template.
       var result = Option.None<ScrollViewer>();
       if(obj is ScrollViewer)
       {
         result = ((ScrollViewer)obj).Some();
       }
       else if((obj is ListBox) &&
-       (((ListBox)obj).HasItems == true))
+       (((ListBox)obj).HasItems == true) &&
+       (VisualTreeHelper.GetChildrenCount((ListBox)obj) > 0))
       {
         // The ListBox template's first visual child must be a Border that wraps the ScrollViewer;
         // any other template shape gives None.
