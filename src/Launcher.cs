@@ -50,13 +50,13 @@ namespace Ralvirix.ShowYou {
           /// <param name="args">解決されるdllのアセンブリ名を含んでいる。</param>
           /// <returns>解決されたアセンブリを返す。</returns>
           static Assembly OnResolveAssembly(object sender, ResolveEventArgs args) {
-               Assembly executingAssemblies = Assembly.GetExecutingAssembly();
-               AssemblyName tAssemblyName = new AssemblyName(args.Name);
-               string resourceName = string.Format("{0}.dll", tAssemblyName.Name);
-               if (!tAssemblyName.CultureInfo.Equals(System.Globalization.CultureInfo.InvariantCulture)) {
-                    resourceName = string.Format("{0}\\{1}", tAssemblyName.CultureInfo, resourceName);
+               Assembly executingAssembly = Assembly.GetExecutingAssembly();
+               AssemblyName assemblyName = new AssemblyName(args.Name);
+               string resourceName = string.Format("{0}.dll", assemblyName.Name);
+               if (!assemblyName.CultureInfo.Equals(System.Globalization.CultureInfo.InvariantCulture)) {
+                    resourceName = string.Format("{0}\\{1}", assemblyName.CultureInfo, resourceName);
                }
-               using (Stream stream = executingAssemblies.GetManifestResourceStream(resourceName)) {
+               using (Stream stream = executingAssembly.GetManifestResourceStream(resourceName)) {
                     if (stream is null) {
                          return null;
                     }

@@ -84,10 +84,10 @@ namespace Ralvirix.ShowYou.View.Behavior
         var border = VisualTreeHelper.GetChild((ListBox)obj, 0) as Border;
         if (border != null)
         {
-          var result2 = (border).Child as ScrollViewer;
-          if (result2 != null)
+          var scrollViewer = border.Child as ScrollViewer;
+          if (scrollViewer != null)
           {
-            result = result2.Some();
+            result = scrollViewer.Some();
           }
         }
       }
