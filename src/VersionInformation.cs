@@ -17,7 +17,7 @@ namespace Ralvirix.ShowYou {
           private static Option<string> GetProductVersion() {
                var value = Option.None<string>();
                try {
-                    value = OptionExtensions.SomeNotNull(System.Reflection.Assembly.GetExecutingAssembly())
+                    value = OptionExtensions.SomeNotNull(Assembly.GetExecutingAssembly())
                                   .FlatMap(assembly => OptionExtensions.SomeNotNull(assembly.Location))
                                   .FlatMap(location => OptionExtensions.SomeNotNull(FileVersionInfo.GetVersionInfo(location)))
                                   .FlatMap(info => OptionExtensions.SomeNotNull(info.ProductVersion));

@@ -29,7 +29,7 @@ namespace Ralvirix.ShowYou.View
     private const int WMSYSCOMMAND = 0x0112;
     #endregion
 
-    #region Consructors
+    #region Constructors
 
     public MainWindow()
     {
@@ -94,7 +94,7 @@ namespace Ralvirix.ShowYou.View
       var hSysMenu = GetSystemMenu(hwndSource.Handle, MFBYCOMMAND);
       AppendMenu(hSysMenu, MFSEPARATOR, 0, string.Empty);
       // The item gets command id 0, which the hook below matches against wParam.
-      AppendMenu(hSysMenu, MFBYCOMMAND, 0, MainWindowViewModel.MenuLogCaption);
+      AppendMenu(hSysMenu, MFSTRING, 0, MainWindowViewModel.MenuLogCaption);
       hwndSource.AddHook((IntPtr hwnd, int msg, IntPtr wParam, IntPtr lParam, ref bool handled) =>
       {
         if(msg == WMSYSCOMMAND && (int)wParam == 0)

@@ -76,7 +76,7 @@ namespace Ralvirix.ShowYou.View.Behavior
         result = ((ScrollViewer)obj).Some();
       }
       else if((obj is ListBox) &&
-       (((ListBox)obj).HasItems == true) &&
+       ((ListBox)obj).HasItems &&
        (VisualTreeHelper.GetChildrenCount((ListBox)obj) > 0))
       {
         // The ListBox template's first visual child must be a Border that wraps the ScrollViewer;

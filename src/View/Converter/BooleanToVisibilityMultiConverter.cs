@@ -35,7 +35,7 @@ namespace Ralvirix.ShowYou.View.Converter
         // false) gives Collapsed.
         if(boolValues.ElementAt(0))
         {
-          visible = boolValues.ElementAt(1) == true ? Visibility.Visible : Visibility.Collapsed;
+          visible = boolValues.ElementAt(1) ? Visibility.Visible : Visibility.Collapsed;
         }
       }
       else
